@@ -113,12 +113,12 @@ public sealed class Geraet : IDisposable
     readonly string anschluss;
     readonly List<string> befehle = new List<string>();
 
-    public Geraet(string anschluss, params string[] optionen)
+    public Geraet(string anschluss, string optionen)
     {
         this.anschluss = anschluss;
-        string stubs = Path.GetDirectoryName(typeof(Geraet).Assembly.Location);
+        string stubs = AppDomain.CurrentDomain.BaseDirectory;
         while (!File.Exists(Path.Combine(stubs, "stubs", "power_supply.py"))) stubs = Path.GetDirectoryName(stubs);
-        ProcessStartInfo info = new ProcessStartInfo("python3", "-u " + Path.Combine(stubs, "stubs", "power_supply.py") + " --port " + anschluss + " " + string.Join(" ", optionen))
+        ProcessStartInfo info = new ProcessStartInfo("python3", "-u " + Path.Combine(stubs, "stubs", "power_supply.py") + " --port " + anschluss + " " + optionen)
         { UseShellExecute = false, RedirectStandardOutput = true };
         prozess = Process.Start(info);
         prozess.OutputDataReceived += (s, e) => { if (e.Data != null) lock (befehle) befehle.Add(e.Data); };
@@ -126,22 +126,51 @@ public sealed class Geraet : IDisposable
         Assert.True(Bediener.Warte(() => File.Exists(anschluss)), "stand-in did not start");
     }
 
-    public Geraet(params string[] optionen) : this(Anschluss, optionen) { }
+    public Geraet(string optionen) : this(Anschluss, optionen) { }
 
     public List<string> Befehle
     {
         get { lock (befehle) return befehle.ToList(); }
     }
 
-    /// <summary>Waits until the stand-in has received befehl (after the first `ab` commands).</summary>
-    public bool Erhalten(string befehl, int ab = 0)
+    /// <summary>Waits until the stand-in has received these commands one after another.</summary>
+    public bool Erhalten(params string[] folge)
     {
-        return Bediener.Warte(() => Befehle.Skip(ab).Contains(befehl));
+        return Bediener.Warte(() =>
+        {
+            List<string> b = Befehle;
+            for (int i = 0; i + folge.Length <= b.Count; i++)
+                if (b.Skip(i).Take(folge.Length).SequenceEqual(folge)) return true;
+            return false;
+        });
     }
 
     public void Dispose()
     {
         if (!prozess.HasExited) { prozess.Kill(); prozess.WaitForExit(); }
         File.Delete(anschluss);
+    }
+}
+
+public static class Verbindung
+{
+    /// <summary>Form1 with the stand-in's port chosen, as a user picks it.</summary>
+    public static Form1 Starten()
+    {
+        Form1 f1 = new Form1();
+        f1.Show();
+        Bediener.Element<ComboBox>(f1, "comboBox_comport").SelectedItem = Geraet.Anschluss;
+        return f1;
+    }
+
+    /// <summary>Connects with OK, runs schritte in Form2, closes it and waits for "abgle".</summary>
+    public static void MitForm2(Bediener bediener, Geraet geraet, Action<Form2> schritte)
+    {
+        Form1 f1 = Starten();
+        bediener.Sobald<Form2>(schritte);
+        Bediener.Klick(f1, "button_ok");
+        Assert.True(Bediener.Warte(() => !bediener.Offen, 30000), "Form2 did not open and close");
+        bediener.Pruefen();
+        Assert.True(geraet.Erhalten("abgle"));
     }
 }
