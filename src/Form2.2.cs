@@ -18,9 +18,8 @@ namespace Abgleichsoftware_Einbaunetzgeraete_V3x
                     timer1.Enabled = false;
                     if (!GlobalRef.english) MessageBox.Show("Zuviele Fehler. Programm wird beendet.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     else MessageBox.Show("Too many faults. Software will be closed.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    // Close() does not return from this method, so the send and poll code below
-                    // still runs once on this tick.
                     Close();
+                    return;
                 }
                 if (s_senden != "")
                     {

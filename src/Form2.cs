@@ -409,23 +409,20 @@ namespace Abgleichsoftware_Einbaunetzgeraete_V3x
                 // stay at their default of 0, and the buttons keep their designer text.
                 if (GlobalRef.maxu == 20M)
                 {
-                    wert_u_button4 = 19;
-                    wert_u_button5 = 20;
+                    wert_u_button4 = 19000;
+                    wert_u_button5 = 20000;
 
                     button_u_4.Text = "19V";
                     button_u_5.Text = "20V";
                 }
                 if (GlobalRef.maxu == 22M)
                 {
-                    wert_u_button4 = 21;
-                    wert_u_button5 = 22;
+                    wert_u_button4 = 21000;
+                    wert_u_button5 = 22000;
 
                     button_u_4.Text = "21V";
                     button_u_5.Text = "22V";
                 }
-                // The stored values here are on a different scale from the 20 V and 22 V blocks,
-                // although the labels look alike. Each label must be changed together with its
-                // value.
                 if (GlobalRef.maxu == 40M)
                 {
                     wert_u_button4 = 39000;

@@ -122,9 +122,26 @@ public class Form2GeraetTests
                 Klick(f2, "button_id_3");
                 Klick(f2, "button_is_5");
                 Assert.True(geraet.Erhalten("u 45000", "id 6000", "is 40000"));
-                Warte(() => Wert(f2, "pi") == 27m && Wert(f2, "u") == 45m && Wert(f2, "ii") == 0.6m);
-                Assert.Equal(new[] { 45m, 0.6m, 4m, 45m, 0.6m, 27m }, new[] { "u", "id", "is", "ui", "ii", "pi" }.Select(n => Wert(f2, n)));
+                decimal[] soll = { 45m, 0.6m, 4m, 45m, 0.6m, 27m };
+                string[] namen = { "u", "id", "is", "ui", "ii", "pi" };
+                Warte(() => namen.Select(n => Wert(f2, n)).SequenceEqual(soll));
+                Assert.Equal(soll, namen.Select(n => Wert(f2, n)));
                 Assert.True(Warte(() => Element<Panel>(f2, "led_u").BackColor == Color.Blue), "LED U");
+            });
+    }
+
+    [Theory]
+    [InlineData("--typx 5 4", "u 19000", 19)]
+    [InlineData("--typx 5 5", "u 21000", 21)]
+    public void Schnellwahl_19V_und_21V_setzt_Volt(string optionen, string befehl, int volt)
+    {
+        using (Bediener bediener = new Bediener())
+        using (Geraet geraet = new Geraet(optionen))
+            MitForm2(bediener, geraet, f2 =>
+            {
+                Klick(f2, "button_u_4");
+                Assert.True(geraet.Erhalten(befehl));
+                Assert.True(Warte(() => Wert(f2, "u") == volt), "u");
             });
     }
 
@@ -289,7 +306,7 @@ public class Form2GeraetTests
             {
                 Assert.True(Warte(() => !f2.Visible, 20000), "Form2 stays open");
                 Warte(() => false, 300);
-                Assert.Equal("Zuviele Fehler. Programm wird beendet.", bediener.Meldungen[0]);
+                Assert.Equal(new[] { "Zuviele Fehler. Programm wird beendet." }, bediener.Meldungen);
             });
     }
 }
