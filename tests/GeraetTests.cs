@@ -101,6 +101,8 @@ public class Form2GeraetTests
                 Assert.Equal("00.00.0000", Element<Label>(f2, "label_abgd").Text);
                 Assert.Equal(Color.Silver, Element<Panel>(f2, "led_u").BackColor);
                 Assert.True(Element<RadioButton>(f2, "radioButton_shutd_off").Checked);
+                Klick(f2, "button_beenden");
+                Assert.True(f2.IsDisposed || !f2.Visible);
             });
     }
 
