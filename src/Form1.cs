@@ -188,6 +188,14 @@ namespace Abgleichsoftware_Einbaunetzgeraete_V3x
         /// </summary>
         private void SerialPort1_DataReceived(object sender, System.IO.Ports.SerialDataReceivedEventArgs e)
         {
+            // The port raises this event on a thread of its own. The reply is parsed on the UI
+            // thread, where Timer1_Tick reads the same buffers and limits; a reply that waited
+            // there until the port was closed is dropped.
+            if (InvokeRequired)
+            {
+                BeginInvoke((MethodInvoker)delegate { if (serialPort1.IsOpen) SerialPort1_DataReceived(sender, e); });
+                return;
+            }
             try
             {
                 int i;
@@ -286,6 +294,9 @@ namespace Abgleichsoftware_Einbaunetzgeraete_V3x
                         }
                     }
                 }
+
+                // Once every received byte is parsed, the next chunk is stored from the start again.
+                if (merker_array_2 == merker_array_1) { merker_array_1 = 0; merker_array_2 = 0; }
             }
             catch (Exception ex)
             {
@@ -573,6 +584,7 @@ namespace Abgleichsoftware_Einbaunetzgeraete_V3x
                 // ShowDialog blocks until the dialog closes; only then is the port reopened and
                 // Timer3 started to send the closing command.
                 f2.ShowDialog();
+                f2.Dispose();
                 serialPort1.PortName = GlobalRef.com_port;
                 serialPort1.BaudRate = GlobalRef.baudrate;
                 serialPort1.Open();
@@ -619,6 +631,7 @@ namespace Abgleichsoftware_Einbaunetzgeraete_V3x
             Form2 f2 = new Form2();
             AddOwnedForm(f2);
             f2.ShowDialog();
+            f2.Dispose();
         }
 
         private void Button_vorschau_elng_Click(object sender, EventArgs e)
@@ -639,6 +652,7 @@ namespace Abgleichsoftware_Einbaunetzgeraete_V3x
             Form2 f2 = new Form2();
             AddOwnedForm(f2);
             f2.ShowDialog();
+            f2.Dispose();
         }
 
         private void Button_vorschau_esng_Click(object sender, EventArgs e)
@@ -660,6 +674,7 @@ namespace Abgleichsoftware_Einbaunetzgeraete_V3x
             Form2 f2 = new Form2();
             AddOwnedForm(f2);
             f2.ShowDialog();
+            f2.Dispose();
         }
     }
 }

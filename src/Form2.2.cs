@@ -368,6 +368,7 @@ namespace Abgleichsoftware_Einbaunetzgeraete_V3x
             Form3 form3 = new Form3();
             AddOwnedForm(form3);
             form3.ShowDialog();
+            form3.Dispose();
             Port_oeffnen();
         }
 
@@ -429,10 +430,9 @@ namespace Abgleichsoftware_Einbaunetzgeraete_V3x
                     string hilf_s1;
                     DateTime date1 = DateTime.Now;
                     date1 = date1.Date;
-                    // The short date from the current culture is sent with its dots removed, so
-                    // the format depends on the Windows regional settings. A format without dots
-                    // would pass through unchanged.
-                    hilf_s1 = date1.ToString("d");
+                    // The date is written as DD.MM.YYYY whatever the regional settings, and sent
+                    // with its dots removed.
+                    hilf_s1 = date1.ToString("dd.MM.yyyy", System.Globalization.CultureInfo.InvariantCulture);
                     // The date is set first and then stored with "abgds". This happens only on the
                     // device family selected by esng_r3_elng_r2.
                     s_senden = s_senden + "abgd " + hilf_s1.Replace(".", "") + (char)13 + "abgds" + (char)13;

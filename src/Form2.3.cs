@@ -363,6 +363,14 @@ namespace Abgleichsoftware_Einbaunetzgeraete_V3x
         /// </summary>
         private void SerialPort1_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
+            // The port raises this event on a thread of its own. The reply is handled on the UI
+            // thread, which owns the controls it changes; a reply that waited there until the
+            // port was closed is dropped.
+            if (InvokeRequired)
+            {
+                BeginInvoke((MethodInvoker)delegate { if (serialPort1.IsOpen) SerialPort1_DataReceived(sender, e); });
+                return;
+            }
             int i=0,j,pos,Zahl;
             decimal d;
             string[] s1 = new string[100000];
@@ -395,11 +403,12 @@ namespace Abgleichsoftware_Einbaunetzgeraete_V3x
                         else if (s1[i].StartsWith("abgz=")) label_abgz.Text = s1[i].Substring(5, s1[i].Length - 6);    
                         else
                         {
-                            // Every other line is read as "name=value\n". pos ends up two places
-                            // past '=', so pos - 1 is the first value character.
+                            // Every other line is read as "name=value\n"; one without '=' is
+                            // skipped. pos ends up two places past '=', so pos - 1 is the first
+                            // value character.
                             pos = s1[i].IndexOf("=", 0);
                             pos = pos + 2;
-                            if (pos >= 0)  //echter numerischer Wert...
+                            if (pos >= 2)  //echter numerischer Wert...
                             {
                                 // Length - pos characters from pos - 1 stop just before the
                                 // trailing "\n". For "ui1=123\n", '=' sits at 3, pos is 5, and

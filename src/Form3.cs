@@ -81,6 +81,13 @@ namespace Abgleichsoftware_Einbaunetzgeraete_V3x
         /// </summary>
         private void SerialPort1_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
+            // The port raises this event on a thread of its own. The reply is listed on the UI
+            // thread; a reply that waited there until the port was closed is dropped.
+            if (InvokeRequired)
+            {
+                BeginInvoke((MethodInvoker)delegate { if (serialPort1.IsOpen) SerialPort1_DataReceived(sender, e); });
+                return;
+            }
             try
             {
                 string[] s1 = (s + serialPort1.ReadExisting()).Split('\r');

@@ -2,8 +2,8 @@
 // on Windows. Mono's own SerialPort cannot carry the program: Open() on a pseudo-terminal fails
 // ("Inappropriate ioctl for device", it sets DTR with an ioctl a pty refuses) and it never raises
 // DataReceived. This one opens the named tty through libc, sets it raw at the chosen speed, keeps
-// what a background reader receives and raises DataReceived on the SynchronizationContext of the
-// thread that opened the port, since the forms' handlers touch their controls.
+// what a background reader receives and raises DataReceived on that reader thread, as the real
+// port raises it on a thread of its own.
 // Only the members that the forms call are here.
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -41,7 +41,6 @@ namespace System.IO.Ports
         volatile int fd = -1;
         int baudRate = 9600;
         Thread leser;
-        SynchronizationContext kontext;
         readonly List<byte> empfangen = new List<byte>();
 
         public SerialPort(IContainer container)
@@ -59,9 +58,18 @@ namespace System.IO.Ports
             set { baudRate = value; if (fd >= 0) Einstellen(); }
         }
 
+        public bool IsOpen
+        {
+            get { return fd >= 0; }
+        }
+
         public int BytesToRead
         {
-            get { lock (empfangen) return empfangen.Count; }
+            get
+            {
+                if (fd < 0) throw new InvalidOperationException("The port is closed.");
+                lock (empfangen) return empfangen.Count;
+            }
         }
 
         public static string[] GetPortNames()
@@ -88,7 +96,6 @@ namespace System.IO.Ports
             }
             fd = neu;
             Einstellen();
-            kontext = SynchronizationContext.Current;
             leser = new Thread(Lesen) { IsBackground = true };
             leser.Start(neu);
         }
@@ -163,15 +170,8 @@ namespace System.IO.Ports
                 int n = (int)read(eigen, puffer, (IntPtr)puffer.Length);
                 if (n <= 0) { Thread.Sleep(50); continue; }
                 lock (empfangen) empfangen.AddRange(new ArraySegment<byte>(puffer, 0, n));
-                if (kontext != null) kontext.Post(_ => Melden(eigen), null);
-                else Melden(eigen);
+                if (fd == eigen && DataReceived != null) DataReceived(this, new SerialDataReceivedEventArgs());
             }
-        }
-
-        // An event that arrives after Close (or after a reopen) is dropped.
-        void Melden(int eigen)
-        {
-            if (fd == eigen && DataReceived != null) DataReceived(this, new SerialDataReceivedEventArgs());
         }
     }
 }

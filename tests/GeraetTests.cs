@@ -113,9 +113,12 @@ public class Form2GeraetTests
         using (Geraet geraet = new Geraet("--typx 5 2"))
             MitForm2(bediener, geraet, f2 =>
             {
+                bool fremderThread = false;
+                Element<NumericUpDown>(f2, "numericUpDown_ui").ValueChanged += (s, e) => fremderThread |= f2.InvokeRequired;
                 Setzen(f2, "u", 12.5m);
                 Assert.True(geraet.Erhalten("u 12500"));
                 Assert.True(Warte(() => Wert(f2, "ui") == 12.5m), "ui");
+                Assert.False(fremderThread, "reply shown from the port's thread");
                 Klick(f2, "radioButton_u_1");
                 Element<NumericUpDown>(f2, "numericUpDown_u").UpButton();
                 Assert.True(geraet.Erhalten("u 13500"));

@@ -26,7 +26,6 @@ public sealed class Bediener : IDisposable
     public Bediener()
     {
         System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
-        SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
         GlobalRef.english = false;
         timer.Tick += (s, e) => Tick();
         timer.Start();
