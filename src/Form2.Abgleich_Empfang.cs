@@ -23,7 +23,7 @@ namespace Abgleichsoftware_Einbaunetzgeraete_V3x
         private void NumericUpDown_isver_KeyPress(object sender, KeyPressEventArgs e)
         {
             // Only Enter keeps the flag set. Any other typed key clears it.
-            if (e.KeyChar.Equals((char)'\r')) isver_abfragen = true;
+            if (e.KeyChar.Equals('\r')) isver_abfragen = true;
             else isver_abfragen = false;
         }
 
@@ -109,7 +109,7 @@ namespace Abgleichsoftware_Einbaunetzgeraete_V3x
         /// </summary>
         private void NumericUpDown_uiof_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar.Equals((char)'\r')) uiof_abfragen = true;
+            if (e.KeyChar.Equals('\r')) uiof_abfragen = true;
             else uiof_abfragen = false;
         }
 
@@ -167,7 +167,7 @@ namespace Abgleichsoftware_Einbaunetzgeraete_V3x
 
         private void NumericUpDown_uiver_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar.Equals((char)'\r')) uiver_abfragen = true;
+            if (e.KeyChar.Equals('\r')) uiver_abfragen = true;
             else uiver_abfragen = false;
         }
 
@@ -238,7 +238,7 @@ namespace Abgleichsoftware_Einbaunetzgeraete_V3x
 
         private void NumericUpDown_iiof_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar.Equals((char)'\r')) iiof_abfragen = true;
+            if (e.KeyChar.Equals('\r')) iiof_abfragen = true;
             else iiof_abfragen = false;
         }
 
@@ -295,7 +295,7 @@ namespace Abgleichsoftware_Einbaunetzgeraete_V3x
 
         private void NumericUpDown_iiver_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar.Equals((char)'\r')) iiver_abfragen = true;
+            if (e.KeyChar.Equals('\r')) iiver_abfragen = true;
             else iiver_abfragen = false;
         }
 
@@ -371,10 +371,10 @@ namespace Abgleichsoftware_Einbaunetzgeraete_V3x
                 BeginInvoke((MethodInvoker)delegate { if (serialPort1.IsOpen) SerialPort1_DataReceived(sender, e); });
                 return;
             }
-            int i=0,j,pos,Zahl;
+            int i,j,pos,Zahl;
             decimal d;
-            string[] s1 = new string[100000];
-            char[] ch = new char[1000];
+            string[] s1;
+            char[] ch;
 
 
             try
@@ -462,33 +462,33 @@ namespace Abgleichsoftware_Einbaunetzgeraete_V3x
                                     }
                                 else if (s1[i].StartsWith("m1=") || s1[i].StartsWith("m" + GlobalRef.zeichen_modul + "="))
                                 {
-                                    if ((Zahl & (int)1) != 0) { led_u.BackColor = Color.Blue; }
+                                    if ((Zahl & 1) != 0) { led_u.BackColor = Color.Blue; }
                                     else { led_u.BackColor = Color.Silver; }
 
-                                    if ((Zahl & (int)2) != 0) { led_um.BackColor = Color.Blue; }
+                                    if ((Zahl & 2) != 0) { led_um.BackColor = Color.Blue; }
                                     else { led_um.BackColor = Color.Silver; }
 
-                                    if ((Zahl & (int)4) != 0) { led_id.BackColor = Color.Red; }
+                                    if ((Zahl & 4) != 0) { led_id.BackColor = Color.Red; }
                                     else { led_id.BackColor = Color.Silver; }
                                     
-                                    if ((Zahl & (int)8) != 0) { led_is.BackColor = Color.Red; }
+                                    if ((Zahl & 8) != 0) { led_is.BackColor = Color.Red; }
                                     else { led_is.BackColor = Color.Silver; }
 
-                                    if ((Zahl & (int)64) != 0) { led_ps.BackColor = Color.Red; }
+                                    if ((Zahl & 64) != 0) { led_ps.BackColor = Color.Red; }
                                     else { led_ps.BackColor = Color.Silver; }
 
-                                    if ((Zahl & (int)128) != 0) { led_netz.BackColor = Color.Red; }
+                                    if ((Zahl & 128) != 0) { led_netz.BackColor = Color.Red; }
                                     else { led_netz.BackColor = Color.Silver; }
 
-                                    if ((Zahl & (int)256) != 0) { led_st.BackColor = Color.Red; }
+                                    if ((Zahl & 256) != 0) { led_st.BackColor = Color.Red; }
                                     else { led_st.BackColor = Color.Silver; }
 
-                                    if ((Zahl & (int)512) != 0) { led_t.BackColor = Color.Red; }
+                                    if ((Zahl & 512) != 0) { led_t.BackColor = Color.Red; }
                                     else { led_t.BackColor = Color.Silver; }
 
                                     // Setting Checked on one radio button of the pair clears the
                                     // other, so exactly one shutdown state is always shown.
-                                    if ((Zahl & (int)1024) != 0) radioButton_shutd_on.Checked = true;
+                                    if ((Zahl & 1024) != 0) radioButton_shutd_on.Checked = true;
                                     else radioButton_shutd_off.Checked = true;
                                 }
 
@@ -496,10 +496,10 @@ namespace Abgleichsoftware_Einbaunetzgeraete_V3x
                                 {
                                     // Bit 1 is sense on/off and bit 2 is the sense filter. Each
                                     // pair of radio buttons is set from its own bit.
-                                    if ((Zahl & (int)1) != 0) radioButton_sense_on.Checked = true;
+                                    if ((Zahl & 1) != 0) radioButton_sense_on.Checked = true;
                                     else radioButton_sense_off.Checked = true;
 
-                                    if ((Zahl & (int)2) != 0) radioButton_filter_sense_on.Checked = true;
+                                    if ((Zahl & 2) != 0) radioButton_filter_sense_on.Checked = true;
                                     else radioButton_filter_sense_off.Checked = true;
                                 } 
                                 else if (s1[i].StartsWith("uof" + GlobalRef.zeichen_modul + "="))
