@@ -34,32 +34,32 @@ namespace Abgleichsoftware_Einbaunetzgeraete_V3x
         /// </summary>
         private void Button_isver_minus1_Click(object sender, EventArgs e)
         {
-            Decimal value1;
-            value1 = numericUpDown_isver.Value - 1;
+            decimal hilf_d;
+            hilf_d = numericUpDown_isver.Value - 1;
             // The change goes through Value, so ValueChanged fires and queues the new value for
             // sending.
-            if (value1 >= numericUpDown_isver.Minimum) numericUpDown_isver.Value = value1;
+            if (hilf_d >= numericUpDown_isver.Minimum) numericUpDown_isver.Value = hilf_d;
         }
 
         private void Button_isver_minus10_Click(object sender, EventArgs e)
         {
-            Decimal value1;
-            value1 = numericUpDown_isver.Value - 10;
-            if (value1 >= numericUpDown_isver.Minimum) numericUpDown_isver.Value = value1;
+            decimal hilf_d;
+            hilf_d = numericUpDown_isver.Value - 10;
+            if (hilf_d >= numericUpDown_isver.Minimum) numericUpDown_isver.Value = hilf_d;
         }
 
         private void Button_isver_minus100_Click(object sender, EventArgs e)
         {
-            Decimal value1;
-            value1 = numericUpDown_isver.Value - 100;
-            if (value1 >= numericUpDown_isver.Minimum) numericUpDown_isver.Value = value1;
+            decimal hilf_d;
+            hilf_d = numericUpDown_isver.Value - 100;
+            if (hilf_d >= numericUpDown_isver.Minimum) numericUpDown_isver.Value = hilf_d;
         }
 
         private void Button_isver_minus1000_Click(object sender, EventArgs e)
         {
-            Decimal value1;
-            value1 = numericUpDown_isver.Value - 1000;
-            if (value1 >= numericUpDown_isver.Minimum) numericUpDown_isver.Value = value1;
+            decimal hilf_d;
+            hilf_d = numericUpDown_isver.Value - 1000;
+            if (hilf_d >= numericUpDown_isver.Minimum) numericUpDown_isver.Value = hilf_d;
         }
 
         /// <summary>
@@ -68,30 +68,30 @@ namespace Abgleichsoftware_Einbaunetzgeraete_V3x
         /// </summary>
         private void Button_isver_plus1_Click(object sender, EventArgs e)
         {
-            Decimal value1;
-            value1 = numericUpDown_isver.Value + 1;
-            if (value1 <= numericUpDown_isver.Maximum) numericUpDown_isver.Value = value1;
+            decimal hilf_d;
+            hilf_d = numericUpDown_isver.Value + 1;
+            if (hilf_d <= numericUpDown_isver.Maximum) numericUpDown_isver.Value = hilf_d;
         }
 
         private void Button_isver_plus10_Click(object sender, EventArgs e)
         {
-            Decimal value1;
-            value1 = numericUpDown_isver.Value + 10;
-            if (value1 <= numericUpDown_isver.Maximum) numericUpDown_isver.Value = value1;
+            decimal hilf_d;
+            hilf_d = numericUpDown_isver.Value + 10;
+            if (hilf_d <= numericUpDown_isver.Maximum) numericUpDown_isver.Value = hilf_d;
         }
 
         private void Button_isver_plus100_Click(object sender, EventArgs e)
         {
-            Decimal value1;
-            value1 = numericUpDown_isver.Value + 100;
-            if (value1 <= numericUpDown_isver.Maximum) numericUpDown_isver.Value = value1;
+            decimal hilf_d;
+            hilf_d = numericUpDown_isver.Value + 100;
+            if (hilf_d <= numericUpDown_isver.Maximum) numericUpDown_isver.Value = hilf_d;
         }
 
         private void Button_isver_plus1000_Click(object sender, EventArgs e)
         {
-            Decimal value1;
-            value1 = numericUpDown_isver.Value + 1000;
-            if (value1 <= numericUpDown_isver.Maximum) numericUpDown_isver.Value = value1;
+            decimal hilf_d;
+            hilf_d = numericUpDown_isver.Value + 1000;
+            if (hilf_d <= numericUpDown_isver.Maximum) numericUpDown_isver.Value = hilf_d;
         }
 
         /// <summary>
@@ -115,44 +115,44 @@ namespace Abgleichsoftware_Einbaunetzgeraete_V3x
 
         private void Button_uiof_minus1_Click(object sender, EventArgs e)
         {
-            Decimal value1;
-            value1 = numericUpDown_uiof.Value - 1;
-            if (value1 >= numericUpDown_uiof.Minimum) numericUpDown_uiof.Value = value1;
+            decimal hilf_d;
+            hilf_d = numericUpDown_uiof.Value - 1;
+            if (hilf_d >= numericUpDown_uiof.Minimum) numericUpDown_uiof.Value = hilf_d;
         }
 
         private void Button_uiof_minus10_Click(object sender, EventArgs e)
         {
-            Decimal value1;
-            value1 = numericUpDown_uiof.Value - 10;
-            if (value1 >= numericUpDown_uiof.Minimum) numericUpDown_uiof.Value = value1;
+            decimal hilf_d;
+            hilf_d = numericUpDown_uiof.Value - 10;
+            if (hilf_d >= numericUpDown_uiof.Minimum) numericUpDown_uiof.Value = hilf_d;
         }
 
         private void Button_uiof_minus100_Click(object sender, EventArgs e)
         {
-            Decimal value1;
-            value1 = numericUpDown_uiof.Value - 100;
-            if (value1 >= numericUpDown_uiof.Minimum) numericUpDown_uiof.Value = value1;
+            decimal hilf_d;
+            hilf_d = numericUpDown_uiof.Value - 100;
+            if (hilf_d >= numericUpDown_uiof.Minimum) numericUpDown_uiof.Value = hilf_d;
         }
 
         private void Button_uiof_plus1_Click(object sender, EventArgs e)
         {
-            Decimal value1;
-            value1 = numericUpDown_uiof.Value + 1;
-            if (value1 <= numericUpDown_uiof.Maximum) numericUpDown_uiof.Value = value1;
+            decimal hilf_d;
+            hilf_d = numericUpDown_uiof.Value + 1;
+            if (hilf_d <= numericUpDown_uiof.Maximum) numericUpDown_uiof.Value = hilf_d;
         }
 
         private void Button_uiof_plus10_Click(object sender, EventArgs e)
         {
-            Decimal value1;
-            value1 = numericUpDown_uiof.Value + 10;
-            if (value1 <= numericUpDown_uiof.Maximum) numericUpDown_uiof.Value = value1;
+            decimal hilf_d;
+            hilf_d = numericUpDown_uiof.Value + 10;
+            if (hilf_d <= numericUpDown_uiof.Maximum) numericUpDown_uiof.Value = hilf_d;
         }
 
         private void Button_uiof_plus100_Click(object sender, EventArgs e)
         {
-            Decimal value1;
-            value1 = numericUpDown_uiof.Value + 100;
-            if (value1 <= numericUpDown_uiof.Maximum) numericUpDown_uiof.Value = value1;
+            decimal hilf_d;
+            hilf_d = numericUpDown_uiof.Value + 100;
+            if (hilf_d <= numericUpDown_uiof.Maximum) numericUpDown_uiof.Value = hilf_d;
         }
 
         /// <summary>
@@ -173,58 +173,58 @@ namespace Abgleichsoftware_Einbaunetzgeraete_V3x
 
         private void Button_uiver_minus1_Click(object sender, EventArgs e)
         {
-            Decimal value1;
-            value1 = numericUpDown_uiver.Value - 1;
-            if (value1 >= numericUpDown_uiver.Minimum) numericUpDown_uiver.Value = value1;
+            decimal hilf_d;
+            hilf_d = numericUpDown_uiver.Value - 1;
+            if (hilf_d >= numericUpDown_uiver.Minimum) numericUpDown_uiver.Value = hilf_d;
         }
 
         private void Button_uiver_minus10_Click(object sender, EventArgs e)
         {
-            Decimal value1;
-            value1 = numericUpDown_uiver.Value - 10;
-            if (value1 >= numericUpDown_uiver.Minimum) numericUpDown_uiver.Value = value1;
+            decimal hilf_d;
+            hilf_d = numericUpDown_uiver.Value - 10;
+            if (hilf_d >= numericUpDown_uiver.Minimum) numericUpDown_uiver.Value = hilf_d;
         }
 
         private void Button_uiver_minus100_Click(object sender, EventArgs e)
         {
-            Decimal value1;
-            value1 = numericUpDown_uiver.Value - 100;
-            if (value1 >= numericUpDown_uiver.Minimum) numericUpDown_uiver.Value = value1;
+            decimal hilf_d;
+            hilf_d = numericUpDown_uiver.Value - 100;
+            if (hilf_d >= numericUpDown_uiver.Minimum) numericUpDown_uiver.Value = hilf_d;
         }
 
         private void Button_uiver_minus1000_Click(object sender, EventArgs e)
         {
-            Decimal value1;
-            value1 = numericUpDown_uiver.Value - 1000;
-            if (value1 >= numericUpDown_uiver.Minimum) numericUpDown_uiver.Value = value1;
+            decimal hilf_d;
+            hilf_d = numericUpDown_uiver.Value - 1000;
+            if (hilf_d >= numericUpDown_uiver.Minimum) numericUpDown_uiver.Value = hilf_d;
         }
 
         private void Button_uiver_plus1_Click(object sender, EventArgs e)
         {
-            Decimal value1;
-            value1 = numericUpDown_uiver.Value + 1;
-            if (value1 <= numericUpDown_uiver.Maximum) numericUpDown_uiver.Value = value1;
+            decimal hilf_d;
+            hilf_d = numericUpDown_uiver.Value + 1;
+            if (hilf_d <= numericUpDown_uiver.Maximum) numericUpDown_uiver.Value = hilf_d;
         }
 
         private void Button_uiver_plus10_Click(object sender, EventArgs e)
         {
-            Decimal value1;
-            value1 = numericUpDown_uiver.Value + 10;
-            if (value1 <= numericUpDown_uiver.Maximum) numericUpDown_uiver.Value = value1;
+            decimal hilf_d;
+            hilf_d = numericUpDown_uiver.Value + 10;
+            if (hilf_d <= numericUpDown_uiver.Maximum) numericUpDown_uiver.Value = hilf_d;
         }
 
         private void Button_uiver_plus100_Click(object sender, EventArgs e)
         {
-            Decimal value1;
-            value1 = numericUpDown_uiver.Value + 100;
-            if (value1 <= numericUpDown_uiver.Maximum) numericUpDown_uiver.Value = value1;
+            decimal hilf_d;
+            hilf_d = numericUpDown_uiver.Value + 100;
+            if (hilf_d <= numericUpDown_uiver.Maximum) numericUpDown_uiver.Value = hilf_d;
         }
 
         private void Button_uiver_plus1000_Click(object sender, EventArgs e)
         {
-            Decimal value1;
-            value1 = numericUpDown_uiver.Value + 1000;
-            if (value1 <= numericUpDown_uiver.Maximum) numericUpDown_uiver.Value = value1;
+            decimal hilf_d;
+            hilf_d = numericUpDown_uiver.Value + 1000;
+            if (hilf_d <= numericUpDown_uiver.Maximum) numericUpDown_uiver.Value = hilf_d;
         }
 
         /// <summary>
@@ -244,44 +244,44 @@ namespace Abgleichsoftware_Einbaunetzgeraete_V3x
 
         private void Button_iiof_minus1_Click(object sender, EventArgs e)
         {
-            Decimal value1;
-            value1 = numericUpDown_iiof.Value - 1;
-            if (value1 >= numericUpDown_iiof.Minimum) numericUpDown_iiof.Value = value1;
+            decimal hilf_d;
+            hilf_d = numericUpDown_iiof.Value - 1;
+            if (hilf_d >= numericUpDown_iiof.Minimum) numericUpDown_iiof.Value = hilf_d;
         }
 
         private void Button_iiof_minus10_Click(object sender, EventArgs e)
         {
-            Decimal value1;
-            value1 = numericUpDown_iiof.Value - 10;
-            if (value1 >= numericUpDown_iiof.Minimum) numericUpDown_iiof.Value = value1;
+            decimal hilf_d;
+            hilf_d = numericUpDown_iiof.Value - 10;
+            if (hilf_d >= numericUpDown_iiof.Minimum) numericUpDown_iiof.Value = hilf_d;
         }
 
         private void Button_iiof_minus100_Click(object sender, EventArgs e)
         {
-            Decimal value1;
-            value1 = numericUpDown_iiof.Value - 100;
-            if (value1 >= numericUpDown_iiof.Minimum) numericUpDown_iiof.Value = value1;
+            decimal hilf_d;
+            hilf_d = numericUpDown_iiof.Value - 100;
+            if (hilf_d >= numericUpDown_iiof.Minimum) numericUpDown_iiof.Value = hilf_d;
         }
 
         private void Button_iiof_plus1_Click(object sender, EventArgs e)
         {
-            Decimal value1;
-            value1 = numericUpDown_iiof.Value + 1;
-            if (value1 <= numericUpDown_iiof.Maximum) numericUpDown_iiof.Value = value1;
+            decimal hilf_d;
+            hilf_d = numericUpDown_iiof.Value + 1;
+            if (hilf_d <= numericUpDown_iiof.Maximum) numericUpDown_iiof.Value = hilf_d;
         }
 
         private void Button_iiof_plus10_Click(object sender, EventArgs e)
         {
-            Decimal value1;
-            value1 = numericUpDown_iiof.Value + 10;
-            if (value1 <= numericUpDown_iiof.Maximum) numericUpDown_iiof.Value = value1;
+            decimal hilf_d;
+            hilf_d = numericUpDown_iiof.Value + 10;
+            if (hilf_d <= numericUpDown_iiof.Maximum) numericUpDown_iiof.Value = hilf_d;
         }
 
         private void Button_iiof_plus100_Click(object sender, EventArgs e)
         {
-            Decimal value1;
-            value1 = numericUpDown_iiof.Value + 100;
-            if (value1 <= numericUpDown_iiof.Maximum) numericUpDown_iiof.Value = value1;
+            decimal hilf_d;
+            hilf_d = numericUpDown_iiof.Value + 100;
+            if (hilf_d <= numericUpDown_iiof.Maximum) numericUpDown_iiof.Value = hilf_d;
         }
 
         /// <summary>
@@ -301,58 +301,58 @@ namespace Abgleichsoftware_Einbaunetzgeraete_V3x
 
         private void Button_iiver_minus1_Click(object sender, EventArgs e)
         {
-            Decimal value1;
-            value1 = numericUpDown_iiver.Value - 1;
-            if (value1 >= numericUpDown_iiver.Minimum) numericUpDown_iiver.Value = value1;
+            decimal hilf_d;
+            hilf_d = numericUpDown_iiver.Value - 1;
+            if (hilf_d >= numericUpDown_iiver.Minimum) numericUpDown_iiver.Value = hilf_d;
         }
 
         private void Button_iiver_minus10_Click(object sender, EventArgs e)
         {
-            Decimal value1;
-            value1 = numericUpDown_iiver.Value - 10;
-            if (value1 >= numericUpDown_iiver.Minimum) numericUpDown_iiver.Value = value1;
+            decimal hilf_d;
+            hilf_d = numericUpDown_iiver.Value - 10;
+            if (hilf_d >= numericUpDown_iiver.Minimum) numericUpDown_iiver.Value = hilf_d;
         }
 
         private void Button_iiver_minus100_Click(object sender, EventArgs e)
         {
-            Decimal value1;
-            value1 = numericUpDown_iiver.Value - 100;
-            if (value1 >= numericUpDown_iiver.Minimum) numericUpDown_iiver.Value = value1;
+            decimal hilf_d;
+            hilf_d = numericUpDown_iiver.Value - 100;
+            if (hilf_d >= numericUpDown_iiver.Minimum) numericUpDown_iiver.Value = hilf_d;
         }
 
         private void Button_iiver_minus1000_Click(object sender, EventArgs e)
         {
-            Decimal value1;
-            value1 = numericUpDown_iiver.Value - 1000;
-            if (value1 >= numericUpDown_iiver.Minimum) numericUpDown_iiver.Value = value1;
+            decimal hilf_d;
+            hilf_d = numericUpDown_iiver.Value - 1000;
+            if (hilf_d >= numericUpDown_iiver.Minimum) numericUpDown_iiver.Value = hilf_d;
         }
 
         private void Button_iiver_plus1_Click(object sender, EventArgs e)
         {
-            Decimal value1;
-            value1 = numericUpDown_iiver.Value + 1;
-            if (value1 <= numericUpDown_iiver.Maximum) numericUpDown_iiver.Value = value1;
+            decimal hilf_d;
+            hilf_d = numericUpDown_iiver.Value + 1;
+            if (hilf_d <= numericUpDown_iiver.Maximum) numericUpDown_iiver.Value = hilf_d;
         }
 
         private void Button_iiver_plus10_Click(object sender, EventArgs e)
         {
-            Decimal value1;
-            value1 = numericUpDown_iiver.Value + 10;
-            if (value1 <= numericUpDown_iiver.Maximum) numericUpDown_iiver.Value = value1;
+            decimal hilf_d;
+            hilf_d = numericUpDown_iiver.Value + 10;
+            if (hilf_d <= numericUpDown_iiver.Maximum) numericUpDown_iiver.Value = hilf_d;
         }
 
         private void Button_iiver_plus100_Click(object sender, EventArgs e)
         {
-            Decimal value1;
-            value1 = numericUpDown_iiver.Value + 100;
-            if (value1 <= numericUpDown_iiver.Maximum) numericUpDown_iiver.Value = value1;
+            decimal hilf_d;
+            hilf_d = numericUpDown_iiver.Value + 100;
+            if (hilf_d <= numericUpDown_iiver.Maximum) numericUpDown_iiver.Value = hilf_d;
         }
 
         private void Button_iiver_plus1000_Click(object sender, EventArgs e)
         {
-            Decimal value1;
-            value1 = numericUpDown_iiver.Value + 1000;
-            if (value1 <= numericUpDown_iiver.Maximum) numericUpDown_iiver.Value = value1;
+            decimal hilf_d;
+            hilf_d = numericUpDown_iiver.Value + 1000;
+            if (hilf_d <= numericUpDown_iiver.Maximum) numericUpDown_iiver.Value = hilf_d;
         }
 
 
