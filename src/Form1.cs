@@ -200,14 +200,14 @@ namespace Abgleichsoftware_Einbaunetzgeraete_V3x
             {
                 int i;
                 string text;
-                int ia2 = serialPort1.BytesToRead;       // Bytes im Port empfangen
+                int anzahl_bytes = serialPort1.BytesToRead;       // Bytes im Port empfangen
 
-                if (ia2 > 0)
+                if (anzahl_bytes > 0)
                 {
                     // Daten vom Port lesen
-                    serialPort1.Read(array_einlesen, merker_array_1, ia2);
+                    serialPort1.Read(array_einlesen, merker_array_1, anzahl_bytes);
 
-                    merker_array_1 = merker_array_1 + ia2;
+                    merker_array_1 = merker_array_1 + anzahl_bytes;
                 }
 
                 // Scans only bytes not yet consumed, from the start of the unfinished line up to
